@@ -9,11 +9,9 @@ using System.Text;
 using System.Security.Cryptography;
 using System.Diagnostics;
 using System.Text.RegularExpressions;
-using Entidades;
 using System.Xml;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using GeneradorReportes.Entidades;
 using System.Runtime.CompilerServices;
 using System.Net.Mail;
 using System.Net;
@@ -382,7 +380,7 @@ namespace Comun
         {
             try
             {
-                CrearTicket ticket = new CrearTicket();
+                CrearTicket58 ticket = new CrearTicket58();
                 ticket.AbreCajon();
                 ticket.ImprimirTicket(nombreImpresora);
             }

@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using System.Net.Http;
 using System.Security.Cryptography;
-using Entidades;
 using System.Drawing.Imaging;
 using System.Xml.Serialization;
 
