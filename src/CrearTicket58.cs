@@ -252,7 +252,7 @@ namespace Comun
             {
                 espacios = espacios + " ";
             }
-            _total = _total + espacios + textoDerecho;
+            _total = _total + espacios + _b;
             linea.AppendLine(_total);
         }
 

@@ -161,7 +161,7 @@ namespace Comun
 
             else if (value == 1000000) Num2Text = "UN MILLON"; else if (value < 2000000) Num2Text = "UN MILLON " + NumeroALetras(value % 1000000); else if (value < 1000000000000)
             {
-                Num2Text = NumeroALetras(Math.Truncate(value / 1000000)) + " MILLONES ";
+                Num2Text = NumeroALetras(Math.Truncate(value / 1000000)) + " MILLONES";
                 if ((value - Math.Truncate(value / 1000000) * 1000000) > 0) Num2Text = Num2Text + " " + NumeroALetras(value - Math.Truncate(value / 1000000) * 1000000);
             }
 
