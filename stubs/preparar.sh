@@ -7,7 +7,7 @@ stubs=$(cd "$(dirname "$0")" && pwd)
 estado=/tmp/comun-stubs
 mkdir -p "$estado"
 
-paquetes="mono-complete libgdiplus ca-certificates-mono fonts-dejavu-core gcc cups printer-driver-cups-pdf poppler-utils"
+paquetes="mono-complete libgdiplus ca-certificates-mono fonts-dejavu-core gcc cups printer-driver-cups-pdf poppler-utils openssl ca-certificates python3"
 faltan=$(for p in $paquetes; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
 if [ -n "$faltan" ]; then
     apt-get update
@@ -29,3 +29,26 @@ if ! lpstat -r | grep -q "scheduler is running"; then
 fi
 lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -E -v cups-pdf:/ -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
 lpstat -d | grep -q ": PDF$" || lpadmin -d PDF
+
+# The web services' stand-in (stubs/servicios.py): their host names point at this machine, and
+# the HTTPS one has a certificate from a test CA that the system, and so Mono, trusts.
+grep -q " tipodecambio.paginasweb.cr " /etc/hosts ||
+    echo "127.0.0.1 tipodecambio.paginasweb.cr worldtimeapi.org membresias.example clients3.google.com" >> /etc/hosts
+certificados=/var/lib/comun-stubs
+if [ ! -f /usr/local/share/ca-certificates/comun-pruebas.crt ] || [ ! -f "$certificados/servidor.crt" ]; then
+    mkdir -p "$certificados"
+    (
+        cd "$certificados"
+        openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Comun pruebas CA" -keyout ca.key -out ca.crt
+        openssl req -newkey rsa:2048 -nodes -subj "/CN=tipodecambio.paginasweb.cr" -keyout servidor.key -out servidor.csr
+        printf 'subjectAltName=DNS:tipodecambio.paginasweb.cr\nextendedKeyUsage=serverAuth\n' > servidor.ext
+        openssl x509 -req -in servidor.csr -CA ca.crt -CAkey ca.key -CAcreateserial -days 825 -extfile servidor.ext -out servidor.crt
+    )
+    cp "$certificados/ca.crt" /usr/local/share/ca-certificates/comun-pruebas.crt
+    update-ca-certificates
+fi
+if ! { [ -f "$estado/servicios.pid" ] && kill -0 "$(cat "$estado/servicios.pid")" 2>/dev/null; }; then
+    nohup /usr/bin/python3 "$stubs/servicios.py" "$certificados/servidor.crt" "$certificados/servidor.key" > "$estado/servicios.log" 2>&1 &
+    echo $! > "$estado/servicios.pid"
+fi
+for i in $(seq 1 50); do (exec 3<>/dev/tcp/127.0.0.1/443) 2>/dev/null && break; sleep 0.2; done
