@@ -56,10 +56,15 @@ namespace Comun
 
 
     /// <summary>
-    /// Holds one value for the whole process, shared by all instances. It is null until it is set.
+    /// Holds values for the whole process, shared by all instances. Each is null until it is set.
     /// </summary>
     public static class VariableEstatica
     {
         public static string StringConexion { get; set; }
+        /// <summary>
+        /// The FTP server's host[:port]/path/ that DescargarArchivoServerNoUsar reads from. When it is
+        /// null, the address written in that method is used.
+        /// </summary>
+        public static string ServidorFtp { get; set; }
     }
 }

@@ -432,7 +432,7 @@ namespace Comun
 
         public static string DescargarArchivoServerNoUsar(string file)
         {
-            string ip = "203.0.113.10/compact/Usuarios/";
+            string ip = VariableEstatica.ServidorFtp ?? "203.0.113.10/compact/Usuarios/";
             string user = "FTP_USER_PLACEHOLDER";
             string pass = "FTP_PASSWORD_PLACEHOLDER";
 

@@ -7,7 +7,7 @@ stubs=$(cd "$(dirname "$0")" && pwd)
 estado=/tmp/comun-stubs
 mkdir -p "$estado"
 
-paquetes="mono-complete libgdiplus ca-certificates-mono fonts-dejavu-core gcc cups printer-driver-cups-pdf poppler-utils openssl ca-certificates python3"
+paquetes="mono-complete libgdiplus ca-certificates-mono fonts-dejavu-core gcc cups printer-driver-cups-pdf poppler-utils openssl ca-certificates python3 python3-pyftpdlib"
 faltan=$(for p in $paquetes; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
 if [ -n "$faltan" ]; then
     apt-get update
@@ -52,3 +52,16 @@ if ! { [ -f "$estado/servicios.pid" ] && kill -0 "$(cat "$estado/servicios.pid")
     echo $! > "$estado/servicios.pid"
 fi
 for i in $(seq 1 50); do (exec 3<>/dev/tcp/127.0.0.1/443) 2>/dev/null && break; sleep 0.2; done
+
+# The FTP server of DescargarArchivoServerNoUsar: Debian's pyftpdlib on 127.0.0.1 with a free port
+# (written to $estado/ftp.port), the code's user and password, serving compact/Usuarios/.
+ftp=/var/lib/comun-stubs/ftp
+mkdir -p "$ftp/compact/Usuarios"
+[ -f "$ftp/compact/Usuarios/Usuarios.txt" ] || printf 'usuario;local\nADMIN;01\nJOSÉ PEÑA;02\n' > "$ftp/compact/Usuarios/Usuarios.txt"
+if ! { [ -f "$estado/ftp.pid" ] && kill -0 "$(cat "$estado/ftp.pid")" 2>/dev/null; }; then
+    puerto=$(/usr/bin/python3 -c 'import socket; s = socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')
+    echo "$puerto" > "$estado/ftp.port"
+    nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p "$puerto" -d "$ftp" -u FTP_USER_PLACEHOLDER -P FTP_PASSWORD_PLACEHOLDER > "$estado/ftp.log" 2>&1 &
+    echo $! > "$estado/ftp.pid"
+fi
+for i in $(seq 1 50); do (exec 3<>"/dev/tcp/127.0.0.1/$(cat "$estado/ftp.port")") 2>/dev/null && break; sleep 0.2; done
