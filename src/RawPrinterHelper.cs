@@ -52,7 +52,7 @@ namespace Comun
             di.pDocName = "Ticket";
             di.pDataType = "RAW";
 
-            if (OpenPrinter(szPrinterName.Normalize(), out hPrinter, IntPtr.Zero))
+            if (OpenPrinter(szPrinterName, out hPrinter, IntPtr.Zero))
             {
                 if (StartDocPrinter(hPrinter, 1, di))
                 {

@@ -6,6 +6,7 @@ stubs=$(cd "$(dirname "$0")" && pwd)
 # Pids and logs of the servers started here; .ci/run stops them when it ends.
 estado=/tmp/comun-stubs
 mkdir -p "$estado"
+escucha() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 
 paquetes="mono-complete libgdiplus ca-certificates-mono fonts-dejavu-core gcc cups printer-driver-cups-pdf poppler-utils openssl ca-certificates python3 python3-pyftpdlib"
 faltan=$(for p in $paquetes; do dpkg -s "$p" >/dev/null 2>&1 || echo "$p"; done)
@@ -15,8 +16,10 @@ if [ -n "$faltan" ]; then
 fi
 
 # The Windows spooler's stand-in (stubs/winspool): a folder a printer, "POS" among them.
-gcc -Wall -shared -fPIC -O2 -o /usr/local/lib/libwinspool.so "$stubs/winspool/winspool.c"
-ldconfig
+if [ ! /usr/local/lib/libwinspool.so -nt "$stubs/winspool/winspool.c" ]; then
+    gcc -Wall -shared -fPIC -O2 -o /usr/local/lib/libwinspool.so "$stubs/winspool/winspool.c"
+    ldconfig
+fi
 mkdir -p "${WINSPOOL_DIR:-/var/spool/winspool}/POS"
 
 # Printing through CUPS: a cups-pdf queue "PDF", the default printer, writes each job as a PDF
@@ -47,21 +50,21 @@ if [ ! -f /usr/local/share/ca-certificates/comun-pruebas.crt ] || [ ! -f "$certi
     cp "$certificados/ca.crt" /usr/local/share/ca-certificates/comun-pruebas.crt
     update-ca-certificates
 fi
-if ! { [ -f "$estado/servicios.pid" ] && kill -0 "$(cat "$estado/servicios.pid")" 2>/dev/null; }; then
+if ! escucha 443; then
     nohup /usr/bin/python3 "$stubs/servicios.py" "$certificados/servidor.crt" "$certificados/servidor.key" > "$estado/servicios.log" 2>&1 &
     echo $! > "$estado/servicios.pid"
 fi
-for i in $(seq 1 50); do (exec 3<>/dev/tcp/127.0.0.1/443) 2>/dev/null && break; sleep 0.2; done
+for i in $(seq 1 50); do escucha 443 && break; sleep 0.2; done
 
 # The FTP server of DescargarArchivoServerNoUsar: Debian's pyftpdlib on 127.0.0.1 with a free port
 # (written to $estado/ftp.port), the code's user and password, serving compact/Usuarios/.
 ftp=/var/lib/comun-stubs/ftp
 mkdir -p "$ftp/compact/Usuarios"
 [ -f "$ftp/compact/Usuarios/Usuarios.txt" ] || printf 'usuario;local\nADMIN;01\nJOSÉ PEÑA;02\n' > "$ftp/compact/Usuarios/Usuarios.txt"
-if ! { [ -f "$estado/ftp.pid" ] && kill -0 "$(cat "$estado/ftp.pid")" 2>/dev/null; }; then
+if ! { [ -f "$estado/ftp.port" ] && escucha "$(cat "$estado/ftp.port")"; }; then
     puerto=$(/usr/bin/python3 -c 'import socket; s = socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')
     echo "$puerto" > "$estado/ftp.port"
     nohup /usr/bin/python3 -m pyftpdlib -i 127.0.0.1 -p "$puerto" -d "$ftp" -u FTP_USER_PLACEHOLDER -P FTP_PASSWORD_PLACEHOLDER > "$estado/ftp.log" 2>&1 &
     echo $! > "$estado/ftp.pid"
 fi
-for i in $(seq 1 50); do (exec 3<>"/dev/tcp/127.0.0.1/$(cat "$estado/ftp.port")") 2>/dev/null && break; sleep 0.2; done
+for i in $(seq 1 50); do escucha "$(cat "$estado/ftp.port")" && break; sleep 0.2; done

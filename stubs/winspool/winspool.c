@@ -38,7 +38,7 @@ BOOL OpenPrinterA(const char *nombre, IMPRESORA **impresora, void *predeterminad
     IMPRESORA *nueva;
     (void)predeterminado;
     *impresora = NULL;
-    if (nombre == NULL || *nombre == '\0' || strchr(nombre, '/') != NULL)
+    if (nombre == NULL || *nombre == '\0')
         return 0;
     nueva = calloc(1, sizeof(IMPRESORA));
     snprintf(nueva->carpeta, sizeof(nueva->carpeta), "%s/%s", spool && *spool ? spool : "/var/spool/winspool", nombre);
