@@ -18,7 +18,6 @@ fi
 # The Windows spooler's stand-in (stubs/winspool): a folder a printer, "POS" among them.
 if [ ! /usr/local/lib/libwinspool.so -nt "$stubs/winspool/winspool.c" ]; then
     gcc -Wall -shared -fPIC -O2 -o /usr/local/lib/libwinspool.so "$stubs/winspool/winspool.c"
-    ldconfig
 fi
 mkdir -p "${WINSPOOL_DIR:-/var/spool/winspool}/POS"
 
