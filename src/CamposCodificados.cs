@@ -32,7 +32,7 @@ namespace Comun
             public const string ImpuestoProductosTabaco = "06";
             public const string IVA_calculoEspecial = "07";
             public const string IVARegimenBienesUsados = "08";
-            public const string ImpuestoEspecíficoCemento = "09";
+            public const string ImpuestoEspecíficoCemento = "12";
             public const string Otros = "99";
         }
 

@@ -31,14 +31,16 @@ namespace Comun
         private int maxCar =31;
         public void AgregarNegrita()
         {
-            // No line break follows, so this code joins the front of whatever is appended next.
-            linea.Append((char)27);
+            // ESC E 1 turns bold on. No line break follows, so the code joins the front of whatever
+            // is appended next.
+            linea.Append("\u001bE\u0001");
         }
 
         public void QuitarNegrita()
         {
-            // The marker and a line break are appended. The string from ToString is not used.
-            linea.AppendLine("ƿ").ToString();
+            // ESC E 0 turns bold off, and a line break is appended. The string from ToString is not
+            // used.
+            linea.AppendLine("\u001bE\0").ToString();
         }
 
         public void AgrandarLetra()
@@ -375,7 +377,7 @@ namespace Comun
                 {
                     espacios = espacios + " ";
                 }
-                _total = _total + espacios + (cant.ToString().Length > 5 ? cant.ToString().Substring(0, 4) : cant.ToString());
+                _total = _total + espacios + (cant.ToString().Length > 5 ? cant.ToString().Substring(0, 5) : cant.ToString());
                 blanco = 7 - precio.ToString().Length;
                 espacios = "";
                 for (int i = 0; i < blanco; i++)

@@ -15,7 +15,7 @@ namespace FacturaElectronicaV_4_4
         [XmlEnum("06")] Item06,
         [XmlEnum("07")] Item07,
         [XmlEnum("08")] Item08,
-        [XmlEnum("09")] Item09,
+        [XmlEnum("12")] Item12,
         [XmlEnum("99")] Item99,
     }
 
@@ -51,7 +51,7 @@ namespace FacturaElectronicaV_4_4
         [XmlEnum("06")] Item06,
         [XmlEnum("07")] Item07,
         [XmlEnum("08")] Item08,
-        [XmlEnum("09")] Item09,
+        [XmlEnum("12")] Item12,
         [XmlEnum("99")] Item99,
     }
 
@@ -87,7 +87,7 @@ namespace FacturaElectronicaV_4_4
         [XmlEnum("06")] Item06,
         [XmlEnum("07")] Item07,
         [XmlEnum("08")] Item08,
-        [XmlEnum("09")] Item09,
+        [XmlEnum("12")] Item12,
         [XmlEnum("99")] Item99,
     }
 
@@ -123,7 +123,7 @@ namespace FacturaElectronicaV_4_4
         [XmlEnum("06")] Item06,
         [XmlEnum("07")] Item07,
         [XmlEnum("08")] Item08,
-        [XmlEnum("09")] Item09,
+        [XmlEnum("12")] Item12,
         [XmlEnum("99")] Item99,
     }
 
@@ -159,7 +159,7 @@ namespace FacturaElectronicaV_4_4
         [XmlEnum("06")] Item06,
         [XmlEnum("07")] Item07,
         [XmlEnum("08")] Item08,
-        [XmlEnum("09")] Item09,
+        [XmlEnum("12")] Item12,
         [XmlEnum("99")] Item99,
     }
 

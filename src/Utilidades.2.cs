@@ -42,7 +42,7 @@ namespace Comun
 
             try
             {
-                HttpClient client = new HttpClient();
+                using HttpClient client = new HttpClient();
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls |
                                                        System.Net.SecurityProtocolType.Tls11 |
                                                        System.Net.SecurityProtocolType.Tls12;
@@ -542,7 +542,7 @@ namespace Comun
 
             try
             {
-                HttpClient client = new HttpClient();
+                using HttpClient client = new HttpClient();
                 var response = client.GetAsync("http://worldtimeapi.org/api/timezone/America/Costa_Rica");
                 if (response.Result.IsSuccessStatusCode)
                 {
@@ -608,13 +608,14 @@ namespace Comun
 
         public static HttpClient ObtenerHttpClient()
         {
-            HttpClient httpClient = new HttpClient()
+            // The handler undoes the gzip and deflate that the Accept-Encoding header asks for.
+            HttpClient httpClient = new HttpClient(new HttpClientHandler { AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate })
             {
                 DefaultRequestHeaders =
                                         {
                                             { "Accept", "*/*" },
                                             { "cache-control", "no-cache" },
-                                            { "Accept-Encoding", "gzip, deflate, br, zstd" },
+                                            { "Accept-Encoding", "gzip, deflate" },
                                             { "Connection", "keep-alive" },
 
                                             { "User-Agent", "Mozilla/5.0 (Windows NT 6.2; WOW64; rv:19.0) Gecko/20100101 Firefox/19.0"},

@@ -179,8 +179,10 @@ namespace Comun
         /// </summary>
         public static Bitmap ResizeImagen(Bitmap value, int newWidth, int newHeight) {
             var bmpnew = new Bitmap(newWidth, newHeight);
-            Graphics graphics = Graphics.FromImage(bmpnew);
-            graphics.DrawImage(value, 0, 0, newWidth, newHeight);
+            using (Graphics graphics = Graphics.FromImage(bmpnew))
+            {
+                graphics.DrawImage(value, 0, 0, newWidth, newHeight);
+            }
             return bmpnew;
         }
 
@@ -281,8 +283,11 @@ namespace Comun
                         if (linea.Length > 1)
                         {
                             // The font and the row height are replaced for this line. The new font
-                            // carries over to later lines until @Linea restores the default.
+                            // carries over to later lines until @Linea restores the default, and
+                            // the wrap count is taken again with it.
+                            fuenteTexto.Dispose();
                             fuenteTexto = obtenerFuente(fuenteFamilia, linea[1], linea[2]);
+                            numeroLineasImprimir = Convert.ToInt32(e1.Graphics.MeasureString(texto, fuenteTexto).Width) / rect1.Width + 1;
                             rect1.Height = Convert.ToInt32(e1.Graphics.MeasureString(texto, fuenteTexto).Height) * numeroLineasImprimir;
                             switch (linea[3])
                             {
@@ -329,19 +334,26 @@ namespace Comun
                         {
                             // The line runs from the left X to the width value used as an x
                             // coordinate, at the current Y.
-                            e1.Graphics.DrawLine(new System.Drawing.Pen(colorTexto), rect1.X, rect1.Y, rect1.Width, rect1.Y);
+                            using (var pluma = new System.Drawing.Pen(colorTexto))
+                            {
+                                e1.Graphics.DrawLine(pluma, rect1.X, rect1.Y, rect1.Width, rect1.Y);
+                            }
                         }
                         else if (texto.Equals("@Linea"))
                         {
                             // This resets the font to the header default before drawing the blank
                             // line.
+                            fuenteTexto.Dispose();
                             fuenteTexto = new System.Drawing.Font(fuenteFamilia, fuenteTamannoDefault, System.Drawing.FontStyle.Regular);
                             e1.Graphics.DrawString("\n", fuenteTexto, colorTexto, rect1);
                         }
                         else if (texto.Contains("@Imagen"))
                         {
                             var stringBase64 = texto.Replace("@Imagen", "");
-                            e1.Graphics.DrawImage(Imagenes.Base64ToImage(stringBase64), rect1.Width / 2 - 50, rect1.Y, 100, 100);
+                            using (var imagen = Imagenes.Base64ToImage(stringBase64))
+                            {
+                                e1.Graphics.DrawImage(imagen, rect1.Width / 2 - 50, rect1.Y, 100, 100);
+                            }
                             // An image is drawn 100 by 100 and centred on the width. It advances Y
                             // by a fixed 110 instead of by the measured text height.
                             tabulado = true;
@@ -358,13 +370,13 @@ namespace Comun
                         
 
                         // Once the next line would start at or below the page bottom, printing
-                        // stops for this page. The next PrintPage call resumes at the line after
-                        // the one just drawn, and Y goes back to the top margin from the header.
-                        // inicio is captured by the handler, so its value carries over between
-                        // pages.
+                        // stops for this page, and another page follows while lines remain. The
+                        // next PrintPage call resumes at the line after the one just drawn, and Y
+                        // goes back to the top margin from the header. inicio is captured by the
+                        // handler, so its value carries over between pages.
                         if (rect1.Y >= y)
                         {
-                            e1.HasMorePages = true;
+                            e1.HasMorePages = line + 1 < lineasDocumento.Length;
                             rect1.Y = Convert.ToInt32(configuracionDocumento[5]);
                             inicio = line+1;
                             break;

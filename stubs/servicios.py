@@ -4,9 +4,11 @@ membership service (membresias.example, a billing service: it answers unpaid, "0
 and the connection check (clients3.google.com/generate_204).
 
 One server on 127.0.0.1, port 80 and port 443 with TLS, answering by host and path; the setup points
-those host names here through /etc/hosts. Usage: servicios.py CERTIFICADO LLAVE
+those host names here through /etc/hosts. As web servers do, it gzips a body when the request
+accepts gzip. Usage: servicios.py CERTIFICADO LLAVE
 """
 import csv
+import gzip
 import json
 import os
 import re
@@ -72,6 +74,9 @@ class Manejador(BaseHTTPRequestHandler):
         self.send_response(estado)
         if tipo:
             self.send_header('Content-Type', tipo + '; charset=utf-8')
+        if datos and 'gzip' in (self.headers.get('Accept-Encoding') or ''):
+            datos = gzip.compress(datos)
+            self.send_header('Content-Encoding', 'gzip')
         if estado != 204:
             self.send_header('Content-Length', str(len(datos)))
         self.end_headers()

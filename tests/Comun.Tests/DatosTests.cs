@@ -99,7 +99,8 @@ namespace Comun.Tests
             Assert.Empty(new TotalDesgloseImpuestoFE().lista);
             Assert.Contains("<Codigo>99</Codigo>", Serializar(new FacturaElectronicaResumenFacturaTotalDesgloseImpuesto { Codigo = CodigoImpuestoTypeFE.Item99 }));
             Assert.Contains("<CodigoTarifaIVA>11</CodigoTarifaIVA>", Serializar(new NotaCreditoElectronicaResumenFacturaTotalDesgloseImpuesto { CodigoTarifaIVA = CodigoTarifaIVATypeNC.Item11 }));
-            Assert.Contains("<Codigo>09</Codigo>", Serializar(new NotaDebitoElectronicaResumenFacturaTotalDesgloseImpuesto { Codigo = CodigoImpuestoTypeND.Item09 }));
+            // The cement tax goes out as the code that CamposCodificados gives it.
+            Assert.Contains("<Codigo>" + CamposCodificados.CodigoImpuesto.ImpuestoEspecíficoCemento + "</Codigo>", Serializar(new NotaDebitoElectronicaResumenFacturaTotalDesgloseImpuesto { Codigo = CodigoImpuestoTypeND.Item12 }));
             Assert.Contains("<CodigoTarifaIVA>10</CodigoTarifaIVA>", Serializar(new FacturaElectronicaCompraResumenFacturaTotalDesgloseImpuesto { CodigoTarifaIVA = CodigoTarifaIVATypeFEC.Item10 }));
         }
     }

@@ -21,7 +21,7 @@ namespace Comun.Tests
             var png = new MemoryStream();
             imagen.Save(png, ImageFormat.Png);
             return "DejaVu Sans|Black|10|2|10|10|600|80-80;\n" +
-                "SODA LA ESQUINA|14|B|C;\n" +
+                "SODA LA ESQUINA, COSTADO NORTE DEL PARQUE CENTRAL|14|B|C;\n" +
                 "Producto@TabCant@TabTotal|10|N|L;\n" +
                 "@Separador;@Linea;\n" +
                 "@Imagen" + Convert.ToBase64String(png.ToArray()) + ";\n" +
@@ -53,6 +53,8 @@ namespace Comun.Tests
         {
             var texto = ImprimirYLeer("PDF");
             Assert.Contains("SODA LA ESQUINA", texto);
+            // The heading fits one row in the header's font but wraps in its own larger one.
+            Assert.Contains("CENTRAL", texto);
             Assert.Contains("Producto", texto);
             Assert.Contains("Total", texto);
         }

@@ -39,8 +39,11 @@ namespace Comun.Tests
                 "CAFE NEGRO      2   1500   3000" + n + "TOTAL" + new string(' ', 19) + 3000m.ToString("0.00") + n +
                 new string('-', 31) + n + "\x1bm" + n, texto);
 
+            // Bold is ESC E 1 before the text and ESC E 0 after it.
+            ticket.AgregarNegrita();
             ticket.TextoIzquierda("SEGUNDO RECIBO");
-            Assert.Equal("SEGUNDO RECIBO" + n, Encoding.UTF8.GetString(ImprimirYLeer(() => ticket.ImprimirTicket("POS"))));
+            ticket.QuitarNegrita();
+            Assert.Equal("\u001bE\u0001SEGUNDO RECIBO" + n + "\u001bE\0" + n, Encoding.UTF8.GetString(ImprimirYLeer(() => ticket.ImprimirTicket("POS"))));
         }
 
         [Fact]

@@ -41,9 +41,11 @@ namespace Comun.Tests
             var encabezados = Utilidades.ObtenerHttpClient().DefaultRequestHeaders;
             Assert.Equal("*/*", encabezados.Accept.Single().MediaType);
             Assert.True(encabezados.CacheControl.NoCache);
-            Assert.Equal(new[] { "gzip", "deflate", "br", "zstd" }, encabezados.AcceptEncoding.Select(e => e.Value));
+            Assert.Equal(new[] { "gzip", "deflate" }, encabezados.AcceptEncoding.Select(e => e.Value));
             Assert.StartsWith("Mozilla/5.0 (Windows NT 6.2; WOW64; rv:19.0)", encabezados.UserAgent.ToString());
             Assert.Equal("ISO-8859-1", encabezados.AcceptCharset.Single().Value);
+            // The stand-in gzips its answer, as the header allows, and the client reads it as text.
+            Assert.Contains("America/Costa_Rica", Utilidades.ObtenerHttpClient().GetStringAsync("http://worldtimeapi.org/api/timezone/America/Costa_Rica").Result);
         }
     }
 }
