@@ -1,5 +1,5 @@
-"""Stand-in for the four web services that Utilidades.2.cs calls, which this machine cannot reach:
-the exchange rate (tipodecambio.paginasweb.cr, HTTPS), the world time (worldtimeapi.org), the
+"""Stand-in for the four web services that Utilidades.ConexionesYConversiones.cs calls, which this
+machine cannot reach: the exchange rate (tipodecambio.paginasweb.cr, HTTPS), the world time (worldtimeapi.org), the
 membership service (membresias.example, a billing service: it answers unpaid, "02", whoever asks)
 and the connection check (clients3.google.com/generate_204).
 
