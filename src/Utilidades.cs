@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Security.Cryptography;
-using System.Text;
 using System.IO;
 
 namespace Comun
@@ -16,9 +15,9 @@ namespace Comun
         /// including an empty code. A null code throws.
         /// </summary>
         public static string ObtenerTipoArticulo(string cabys) {
-            string tipo = "01";
+            string tipo = CamposCodificados.TipoItem.Producto;
             if (cabys.StartsWith("5") || cabys.StartsWith("6") || cabys.StartsWith("7") || cabys.StartsWith("8") || cabys.StartsWith("9")) {
-                tipo = "03";
+                tipo = CamposCodificados.TipoItem.Servicio;
             }
             return tipo;
         }
@@ -28,32 +27,32 @@ namespace Comun
         /// be inverted one to one.
         /// </summary>
         public static decimal ObtenerImpuestoPorcentaje(string tarifaImpuesto) {
-            decimal taridaImpuestoPorcentaje = 0;
+            decimal impuestoPorcentaje = 0;
             if (tarifaImpuesto == "01") {
-                taridaImpuestoPorcentaje = 0;
+                impuestoPorcentaje = 0;
             } else if (tarifaImpuesto == "02") {
-                taridaImpuestoPorcentaje = 1;
+                impuestoPorcentaje = 1;
             } else if (tarifaImpuesto == "03") {
-                taridaImpuestoPorcentaje = 2;
+                impuestoPorcentaje = 2;
             } else if (tarifaImpuesto == "04") {
-                taridaImpuestoPorcentaje = (decimal)4;
+                impuestoPorcentaje = 4;
             } else if (tarifaImpuesto == "05") {
-                taridaImpuestoPorcentaje = 0;
+                impuestoPorcentaje = 0;
             } else if (tarifaImpuesto == "06") {
-                taridaImpuestoPorcentaje = (decimal)4;
+                impuestoPorcentaje = 4;
             } else if (tarifaImpuesto == "07") {
-                taridaImpuestoPorcentaje = (decimal)8;
+                impuestoPorcentaje = 8;
             } else if (tarifaImpuesto == "08") {
-                taridaImpuestoPorcentaje = (decimal)13;
+                impuestoPorcentaje = 13;
             } else if (tarifaImpuesto == "09") {
-                taridaImpuestoPorcentaje = (decimal)0.5;
+                impuestoPorcentaje = 0.5m;
             } else if (tarifaImpuesto == "10") {
-                taridaImpuestoPorcentaje = (decimal)0;
+                impuestoPorcentaje = 0;
             } else if (tarifaImpuesto == "11") {
-                taridaImpuestoPorcentaje = (decimal)0;
+                impuestoPorcentaje = 0;
             }
 
-            return taridaImpuestoPorcentaje;
+            return impuestoPorcentaje;
         }
 
         /// <summary>
@@ -69,13 +68,13 @@ namespace Comun
                 tarifaImpuesto = "02";
             } else if (impuestoPorcentaje == 2) {
                 tarifaImpuesto = "03";
-            } else if (impuestoPorcentaje == (decimal)4) {
+            } else if (impuestoPorcentaje == 4) {
                 tarifaImpuesto = "04";
-            } else if (impuestoPorcentaje == (decimal)8) {
+            } else if (impuestoPorcentaje == 8) {
                 tarifaImpuesto = "07";
-            } else if (impuestoPorcentaje == (decimal)13) {
+            } else if (impuestoPorcentaje == 13) {
                 tarifaImpuesto = "08";
-            } else if (impuestoPorcentaje == (decimal)0.5) {
+            } else if (impuestoPorcentaje == 0.5m) {
                 tarifaImpuesto = "09";
             }
 
@@ -115,27 +114,20 @@ namespace Comun
                 }
             }
 
-            var finalString = new String(stringChars);
-            return finalString;
+            return new String(stringChars);
         }
 
-        public static string NumeroALetras(this decimal numberAsString,string moneda)
+        public static string NumeroALetras(this decimal numero,string moneda)
         {
-            long numeroEntero = Convert.ToInt64(Math.Truncate(numberAsString));
+            long numeroEntero = Convert.ToInt64(Math.Truncate(numero));
             // This is the fractional part as hundredths. For example, 1234.56 gives an integer
             // part of 1234 and 56 hundredths. The integer part is truncated toward zero.
-            int numeroDecimal = Convert.ToInt32(Math.Round((numberAsString - numeroEntero) * 100, 2));
+            int numeroDecimal = Convert.ToInt32(Math.Round((numero - numeroEntero) * 100, 2));
             var strDecimales = "";
-            if (numeroDecimal > 0)
-                if (moneda == "02")
-                    strDecimales = string.Format(" DOLARES {0:0,0} /100", numeroDecimal);
-                else
-                    strDecimales = string.Format(" COLONES {0:0,0} /100", numeroDecimal);
+            if (moneda == CamposCodificados.Moneda.USD)
+                strDecimales = string.Format(" DOLARES {0:0,0} /100", numeroDecimal);
             else
-                if (moneda == "02")
-                    strDecimales = string.Format(" DOLARES {0:0,0} /100", numeroDecimal);
-                else
-                    strDecimales = string.Format(" COLONES {0:0,0} /100", numeroDecimal);
+                strDecimales = string.Format(" COLONES {0:0,0} /100", numeroDecimal);
             // The integer part is spelled out and the cents are appended as digits. For example,
             // 1234.56 in colones gives "MIL DOSCIENTOS TREINTA Y CUATRO COLONES 56 /100". Cents
             // are padded to two digits, so 5 shows as "05". Currency code "02" gives DOLARES and
@@ -192,7 +184,7 @@ namespace Comun
         public static void GuardarEnBitacora(string metodo, Exception ex) {
             try
             {
-                using (StreamWriter writer = File.AppendText(@"C:\MIRILIX_System\Bitacora.txt"))
+                using (StreamWriter writer = File.AppendText(CamposCodificados.RutaArchivos.Bitacora))
                 {
                     writer.WriteLine("---------------Evento " + metodo + " ----------------");
                     writer.WriteLine("Fecha: " + DateTime.Now.ToString("dd/MMM/yyyy HH:mm:ss"));
@@ -219,11 +211,11 @@ namespace Comun
         {
             try
             {
-                string json = File.ReadAllText(@"C:\MIRILIX_System\ActividadesJSON.json");
+                string json = File.ReadAllText(CamposCodificados.RutaArchivos.ActividadJson);
                 var listaActividadJSON = JsonConvert.DeserializeObject<List<RootActividad>>(json);
-                var articulo = listaActividadJSON.Where(x => x.CIIU_3 == Actividad_CIIU_3).FirstOrDefault();
-                if (articulo == null) return null;
-                return articulo.CIIU_4;
+                var actividad = listaActividadJSON.Where(x => x.CIIU_3 == Actividad_CIIU_3).FirstOrDefault();
+                if (actividad == null) return null;
+                return actividad.CIIU_4;
             }
             catch (Exception)
             {
@@ -390,9 +382,9 @@ namespace Comun
                 pd.PrintController = new System.Drawing.Printing.StandardPrintController();
                 pd.Print();
             }
-            catch (Exception queIda)
+            catch (Exception ex)
             {
-                throw queIda;
+                throw ex;
             }
             
         }
