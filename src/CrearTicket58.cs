@@ -1,9 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Text;
-using System.Drawing.Printing;
-using System.Security.Cryptography;
 
 
 namespace Comun
@@ -38,9 +34,8 @@ namespace Comun
 
         public void QuitarNegrita()
         {
-            // ESC E 0 turns bold off, and a line break is appended. The string from ToString is not
-            // used.
-            linea.AppendLine("\u001bE\0").ToString();
+            // ESC E 0 turns bold off, and a line break is appended.
+            linea.AppendLine("\u001bE\0");
         }
 
         public void AgrandarLetra()

@@ -1,10 +1,7 @@
 using System;
-using System.Data;
 using System.Dynamic;
 using System.IO;
 using System.Net.Http;
-using System.Reflection;
-using System.Runtime.Remoting.Messaging;
 using System.Text;
 using System.Security.Cryptography;
 using System.Diagnostics;
@@ -12,17 +9,11 @@ using System.Text.RegularExpressions;
 using System.Xml;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using System.Runtime.CompilerServices;
-using System.Net.Mail;
 using System.Net;
-using Microsoft.CSharp.RuntimeBinder;
 using System.Globalization;
 using System.IO.Compression;
 using Newtonsoft.Json;
-using System.Net.NetworkInformation;
-using System.Linq.Expressions;
 using Comun.Entidades.Clases;
-using System.Net.Mime;
 
 namespace Comun
 {
@@ -58,7 +49,7 @@ namespace Comun
                 }
 
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 return retorno;
             }
@@ -188,15 +179,13 @@ namespace Comun
         #region Encriptar/Desencriptar
         public static string Encriptar(this string _cadenaAencriptar)
         {
-            string result = string.Empty;
             return Convert.ToBase64String(Encoding.Unicode.GetBytes(_cadenaAencriptar));
         }
 
         public static string DesEncriptar(this string _cadenaAdesencriptar)
         {
-            string result = string.Empty;
-            byte[] decryted = Convert.FromBase64String(_cadenaAdesencriptar);
-            return Encoding.Unicode.GetString(decryted);
+            byte[] bytes = Convert.FromBase64String(_cadenaAdesencriptar);
+            return Encoding.Unicode.GetString(bytes);
         }
 
 
@@ -278,7 +267,7 @@ namespace Comun
             string stringConexion = "";
             try
             {
-                string direccion = @"C:\MIRILIX_System\Conexion.mirilix";
+                string direccion = CamposCodificados.RutaArchivos.ArchivoConexion;
                 if (File.Exists(direccion))
                 {
                     using (StreamReader reader = File.OpenText(direccion))
@@ -299,11 +288,10 @@ namespace Comun
 
         public static string ObtenerStringArchivo(string archivo)
         {
-            string direccion = archivo;
             string stringConfiguracion = "";
-            if (File.Exists(direccion))
+            if (File.Exists(archivo))
             {
-                using (StreamReader reader = File.OpenText(direccion))
+                using (StreamReader reader = File.OpenText(archivo))
                 {
                     stringConfiguracion = reader.ReadLine();
                 }
@@ -341,7 +329,7 @@ namespace Comun
 
         public static string ObtenerStringConexionNube()
         {
-            string Cliente = ObtenerStringArchivo(@"C:\MIRILIX_System\UsuarioNube.txt");
+            string Cliente = ObtenerStringArchivo(CamposCodificados.RutaArchivos.UsuarioNube);
 
             Cliente = Cliente == null ? "" : Cliente;
 
@@ -412,7 +400,7 @@ namespace Comun
                 xmlReader.XmlResolver = null;
                 obj = serializer.Deserialize(xmlReader);
             }
-            catch (Exception exp)
+            catch (Exception)
             {
             }
             finally
@@ -450,7 +438,7 @@ namespace Comun
 
                 FtpWebRequest reqFTP;
                 // Create FtpWebRequest object 
-                reqFTP = (FtpWebRequest)FtpWebRequest.Create(new Uri("ftp://" + ip + file));
+                reqFTP = (FtpWebRequest)FtpWebRequest.Create(serverUri);
 
                 // Provide the WebPermission Credintials
                 reqFTP.Credentials = new NetworkCredential(user, pass);
@@ -468,7 +456,6 @@ namespace Comun
                 reqFTP.UsePassive = true;
 
                 FtpWebResponse response = (FtpWebResponse)reqFTP.GetResponse();
-                Stream fileStream = response.GetResponseStream();
 
                 using (Stream ftpStream = response.GetResponseStream())
                 {
@@ -477,11 +464,11 @@ namespace Comun
 
                 return downloadedFile;
             }
-            catch (WebException ex)
+            catch (WebException)
             {
                 return "";
             }
-            catch (Exception exp)
+            catch (Exception)
             {
                 return "";
             }
@@ -547,12 +534,12 @@ namespace Comun
                 if (response.Result.IsSuccessStatusCode)
                 {
                     var serializedResponse = response.Result.Content.ReadAsStringAsync().Result;
-                    Hora rootTipoCambio = JsonConvert.DeserializeObject<Hora>(serializedResponse);
-                    fecha = DateTime.Parse(rootTipoCambio.datetime, new CultureInfo("en-US", true)); ;
+                    Hora hora = JsonConvert.DeserializeObject<Hora>(serializedResponse);
+                    fecha = DateTime.Parse(hora.datetime, new CultureInfo("en-US", true));
                 }
 
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 return fecha;
             }

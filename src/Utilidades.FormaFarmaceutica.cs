@@ -1,10 +1,5 @@
-using Newtonsoft.Json;
 using System;
 using System.Linq;
-using System.Net.Http;
-using System.Security.Cryptography;
-using System.Drawing.Imaging;
-using System.Xml.Serialization;
 
 namespace Comun
 {
