@@ -1,7 +1,7 @@
 """Stand-in for the four web services that Utilidades.ConexionesYConversiones.cs calls, which this
-machine cannot reach: the exchange rate (tipodecambio.paginasweb.cr, HTTPS), the world time (worldtimeapi.org), the
-membership service (membresias.example, a billing service: it answers unpaid, "02", whoever asks)
-and the connection check (clients3.google.com/generate_204).
+machine cannot reach: the exchange rate (tipodecambio.paginasweb.cr, HTTPS), the world time
+(worldtimeapi.org), the membership service (membresias.example, a billing service: it answers
+unpaid, "02", whoever asks) and the connection check (clients3.google.com/generate_204).
 
 One server on 127.0.0.1, port 80 and port 443 with TLS, answering by host and path; the setup points
 those host names here through /etc/hosts. As web servers do, it gzips a body when the request
